@@ -77,9 +77,8 @@ public class MineDetailViewer : SceneViewer {
     public void SetCanFight1(bool isCanfight1)
     {
         this.isCanfight1 = isCanfight1;
-        // && binds tighter than ||, so an unowned mine enables the button even during cooldown or
-        // outside the event window.
-        buttonEvent[0].setState(isCanfight1 && IsActiveTime || response.Owner_id == 0 );
+        // An unowned mine skips the cooldown but, as OnFight, still needs the event window.
+        buttonEvent[0].setState((isCanfight1 || response.Owner_id == 0) && IsActiveTime);
     }
 
     public void SetCanFight2(bool isCanfight2)
