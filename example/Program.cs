@@ -102,11 +102,11 @@ public static class Program
         return viewer;
     }
 
-    private static void Click(Component screen, string handler)
+    private static void Click(MineDetailViewer viewer, string handler)
     {
         Console.WriteLine("click " + handler);
-        screen.SendMessage(handler);
-        Print((MineDetailViewer)screen);
+        viewer.SendMessage(handler);
+        Print(viewer);
     }
 
     private static void Step(string title)
