@@ -45,7 +45,7 @@ public static class Program
             Console.WriteLine("player shows " + picks[round % 3]);
             game.SendMessage("OnMora", round % 3);
         }
-        Console.WriteLine("game: " + (game.transform.parent == null && !game.gameObject.activeSelf ? "taken away" : "still there"));
+        Console.WriteLine("game: " + (game.transform.parent == null ? "taken away" : "still under the screen"));
         Print(viewer);
 
         Step("7. Go back");
