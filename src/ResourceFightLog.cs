@@ -82,7 +82,7 @@ public class ResourceFightLog : MonoBehaviour {
             if (isOpen != value)
             {
                 isOpen = value;
-                Utils.SetActive(this.gameObject, true);
+                Utils.SetActive(this.gameObject, isOpen);
                 if (isOpen)
                 {                    
                    
