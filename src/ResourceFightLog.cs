@@ -109,10 +109,9 @@ public class ResourceFightLog : MonoBehaviour {
     {
         set
         {
-           com.think.messages.MiningLogsResponse response =  value;
-            for (int i = 0, imax = response.Logs.Count; i < imax; i++)
+            for (int i = 0, imax = value.Logs.Count; i < imax; i++)
             {                
-                GetFightLog(response.Logs[i], i);
+                GetFightLog(value.Logs[i], i);
             }
 
             // Repositions after all rows are filled so newly cloned rows are laid out; an empty
