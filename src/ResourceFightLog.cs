@@ -1,6 +1,7 @@
 using UnityEngine;
 using com.think.data.prefab;
 using com.think.data.format;
+using com.think.messages;
 using System.Collections.Generic;
 /// <summary>
 /// 战斗日志组件
@@ -28,7 +29,7 @@ public class ResourceFightLog : MonoBehaviour {
     /// 攻击战斗记录
     /// </summary>
     /// <param name="type"></param>
-    private void GetFightLog(com.think.messages.MiningFightLogResponse response,int index)
+    private void GetFightLog(MiningFightLogResponse response,int index)
     {
         string fightLog = null;
         // At_type 0 is an attack by this player; any other value is treated as a defence.
@@ -105,7 +106,7 @@ public class ResourceFightLog : MonoBehaviour {
         }
     }
 
-    public com.think.messages.MiningLogsResponse Response
+    public MiningLogsResponse Response
     {
         set
         {
